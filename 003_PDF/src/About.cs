@@ -18,7 +18,7 @@ namespace 互盾PDF编辑器
             ClientSize = new Size(360, 120);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             var logo = new PictureBox { Image = AssemblyHelper.GetIco("FormAbout.logo.ico").ToBitmap(), Location = new Point(16, 16), Size = new Size(48, 48), SizeMode = PictureBoxSizeMode.CenterImage };
             var name = new Label { Text = space > 0 ? title.Substring(0, space) : title, Location = new Point(80, 20), AutoSize = true, Font = new Font(Font.FontFamily, 12F, FontStyle.Bold) };
             var version = new Label { Text = "Version " + (space > 0 ? title.Substring(space + 1) : ""), Location = new Point(80, 50), AutoSize = true };

@@ -15,7 +15,7 @@ namespace 互盾PDF编辑器
             ClientSize = new Size(460, 230);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             var steps = new Label
             {
                 Location = new Point(12, 12),

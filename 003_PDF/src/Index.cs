@@ -516,7 +516,15 @@ namespace 互盾PDF编辑器
 
         private void ToolStripMenuItemHelp_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(ResourceMain.URL_HELP);
+            try
+            {
+                System.Diagnostics.Process.Start(ResourceMain.URL_HELP);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Mono on Linux opens no document through the shell: the desktop's opener does.
+                System.Diagnostics.Process.Start("xdg-open", ResourceMain.URL_HELP);
+            }
         }
 
         #region "拖动窗体"

@@ -25,7 +25,7 @@ namespace 互盾PDF编辑器
             ClientSize = new Size(384, 152);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Controls.AddRange(new Control[] { lblFile, txtPwd, lblTip, btnOK, btnCancel });
             AcceptButton = btnOK;
             CancelButton = btnCancel;

@@ -22,7 +22,7 @@ namespace 互盾PDF编辑器
             ClientSize = new Size(360, 110);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             var btnRegister = new Button { Text = "Register", Location = new Point(192, 70), Size = new Size(75, 28) };
             var btnClose = new Button { Text = "Close", Location = new Point(273, 70), Size = new Size(75, 28), DialogResult = DialogResult.Cancel };
             btnRegister.Click += btnRegister_Click;
