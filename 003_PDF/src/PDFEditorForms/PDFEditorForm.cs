@@ -11,6 +11,7 @@ namespace PDFEditorForms
     {
         protected const int CaptionHeight = 29;
         protected static readonly Color CaptionColor = Color.FromArgb(43, 87, 154);
+        private Rectangle restoreBounds = Rectangle.Empty;
 
         public PDFEditorForm()
         {
@@ -18,8 +19,26 @@ namespace PDFEditorForms
             BackColor = Color.White;
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
             AddCaptionButton("×", 1, (s, e) => Close());
-            AddCaptionButton("□", 2, (s, e) => WindowState = WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized);
+            AddCaptionButton("□", 2, (s, e) => ToggleMaximized());
             AddCaptionButton("_", 3, (s, e) => WindowState = FormWindowState.Minimized);
+        }
+
+        /// <summary>
+        /// Maximizes the window to MaximizedBounds (the screen's working area when unset), or
+        /// restores the bounds it had before.
+        /// </summary>
+        private void ToggleMaximized()
+        {
+            if (restoreBounds.IsEmpty)
+            {
+                restoreBounds = Bounds;
+                Bounds = MaximizedBounds.IsEmpty ? Screen.FromControl(this).WorkingArea : MaximizedBounds;
+            }
+            else
+            {
+                Bounds = restoreBounds;
+                restoreBounds = Rectangle.Empty;
+            }
         }
 
         private void AddCaptionButton(string text, int fromRight, System.EventHandler click)
