@@ -86,9 +86,12 @@ public sealed class Editor : IDisposable
     /// Acts on the next modal window (dialog or message box) as soon as it opens; the action
     /// returns true once it is done with it.
     /// </summary>
+    private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> timers = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+
     public static void OnDialog(Func<Form, bool> act)
     {
         var timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timers.Add(timer);
         timer.Tick += (s, e) =>
         {
             Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
@@ -97,10 +100,17 @@ public sealed class Editor : IDisposable
         timer.Start();
     }
 
+    /// <summary>The text of a message box (Mono's MessageBoxForm).</summary>
+    public static string Message(Form box) => Field<string>(box, "msgbox_text");
+
     public static T Field<T>(object o, string field) => (T)o.GetType().GetField(field, Any).GetValue(o);
 
+    /// <summary>Ends as the program's exit does, closing the document, but without the kill.</summary>
     public void Dispose()
     {
+        timers.ForEach(t => t.Dispose());
+        timers.Clear();
+        Pdf.Close();
         Form.Dispose();
     }
 }
