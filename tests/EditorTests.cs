@@ -304,4 +304,46 @@ public class EditorTests
             Assert.Contains("WPS Writer", wizard);
         }
     }
+
+    [Fact]
+    public void Failed_opens_and_saves_tell_the_user_and_give_the_commands_back()
+    {
+        using (var editor = new Editor())
+        {
+            string corrupt = Path.Combine(Files.NewFolder(), "corrupt.pdf");
+            File.WriteAllText(corrupt, "not a pdf");
+            Assert.Null(editor.Form.CheckFrm(corrupt));
+            editor.Drop(corrupt);
+            Editor.Pump();
+            Assert.Equal("NONE", editor.Pdf.status);
+
+            var told = new System.Collections.Generic.List<string>();
+            Editor.OnDialog(dialog => { told.Add(Editor.Message(dialog)); dialog.Close(); return told.Count == 2; });
+            editor.Pdf.Init(Files.LockedPdf());
+            editor.RunThread(editor.Pdf.Open, "bad");
+            Editor.WaitFor(() => told.Count == 1);
+            Assert.StartsWith("The PDF could not be opened", told[0]);
+            Assert.Equal("NONE", editor.Pdf.status);
+            Assert.False(editor.Get<Panel>("panDoc").Visible);
+
+            editor.Pdf.Init(Files.TwoPagePdf());
+            editor.RunThread(editor.Pdf.Open, "");
+            editor.RunThread(editor.Pdf.Save, Path.Combine(Files.NewFolder(), "missing", "out.pdf"));
+            Editor.WaitFor(() => told.Count == 2);
+            Assert.StartsWith("The PDF could not be saved", told[1]);
+            Assert.Equal("OPEN_SUCCESS", editor.Pdf.status);
+            Assert.True(editor.Get<ucPicButtonBar>("btnSaveFile").Enabled);
+        }
+    }
+
+    [Fact]
+    public void Recent_list_is_newest_first_without_repeats_and_at_most_n()
+    {
+        using (new Editor())
+        {
+            foreach (string name in new[] { "a", "b", "c", "a", "d", "e", "f" })
+                互盾PDF编辑器.Lib.WriterConfig.Write("/x/" + name + ".pdf");
+            Assert.Equal(new[] { "/x/f.pdf", "/x/e.pdf", "/x/d.pdf", "/x/a.pdf", "/x/c.pdf" }, 互盾PDF编辑器.Lib.WriterConfig.Read(5));
+        }
+    }
 }
