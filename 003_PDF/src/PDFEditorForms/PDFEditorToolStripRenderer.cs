@@ -23,7 +23,6 @@ namespace PDFEditorForms
             if (!e.Item.Selected && !e.Item.Pressed) return;
             using (var brush = new SolidBrush(Selected))
                 e.Graphics.FillRectangle(brush, new Rectangle(Point.Empty, e.Item.Size));
-            e.Item.ForeColor = Color.White;
         }
 
         protected override void OnRenderItemText(ToolStripItemTextRenderEventArgs e)
