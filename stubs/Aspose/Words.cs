@@ -20,13 +20,16 @@ namespace Aspose.Words
         private const string TrueTypeFont = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
         private const float ImageScale = 1.5f;
         private readonly List<string> paragraphs;
+        private List<List<string>> pages;
 
         public Document(string fileName)
         {
             paragraphs = DocxFile.Read(fileName);
         }
 
-        public int PageCount => PageLayout.Pages(paragraphs).Count;
+        public int PageCount => Pages.Count;
+
+        private List<List<string>> Pages => pages ?? (pages = PageLayout.Pages(paragraphs));
 
         public void Save(string fileName, SaveFormat saveFormat)
         {
@@ -48,7 +51,7 @@ namespace Aspose.Words
         /// <summary>Draws the page options.PageIndex (from 0) with its text where it stands on a white page.</summary>
         public void Save(string fileName, Saving.ImageSaveOptions options)
         {
-            List<string> lines = PageLayout.Pages(paragraphs)[options.PageIndex];
+            List<string> lines = Pages[options.PageIndex];
             using (var bitmap = new Bitmap((int)(PageLayout.Width * ImageScale), (int)(PageLayout.Height * ImageScale)))
             using (var g = Graphics.FromImage(bitmap))
             using (var font = new Font(FontFamily.GenericSansSerif, PageLayout.FontSize * ImageScale, GraphicsUnit.Pixel))
@@ -69,7 +72,7 @@ namespace Aspose.Words
             var font = File.Exists(TrueTypeFont)
                 ? builder.AddTrueTypeFont(File.ReadAllBytes(TrueTypeFont))
                 : builder.AddStandard14Font(Standard14Font.Helvetica);
-            foreach (List<string> lines in PageLayout.Pages(paragraphs))
+            foreach (List<string> lines in Pages)
             {
                 var page = builder.AddPage(PageLayout.Width, PageLayout.Height);
                 for (int i = 0; i < lines.Count; i++)

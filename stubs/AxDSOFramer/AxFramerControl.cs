@@ -93,7 +93,8 @@ namespace AxDSOFramer
             {
                 print.PrinterSettings.PrinterName = (string)printerName;
                 print.PrinterSettings.Copies = Convert.ToInt16(copies);
-                int first = Math.Max(Convert.ToInt32(from), 1), last = Convert.ToInt32(to) > 0 ? Convert.ToInt32(to) : pages.Count;
+                int first = Math.Max(Convert.ToInt32(from), 1), last = Convert.ToInt32(to);
+                if (last <= 0 || last > pages.Count) last = pages.Count;
                 if (!string.IsNullOrEmpty(outputFile as string))
                 {
                     print.PrinterSettings.PrintToFile = true;
@@ -109,7 +110,7 @@ namespace AxDSOFramer
                             e.Graphics.DrawString(lines[i], font, Brushes.Black, e.MarginBounds.Left, e.MarginBounds.Top + i * PageLayout.Leading * 100 / 72);
                     }
                     page++;
-                    e.HasMorePages = page <= Math.Min(last, pages.Count);
+                    e.HasMorePages = page <= last;
                 };
                 print.Print();
             }

@@ -69,34 +69,22 @@ namespace 互盾PDF编辑器.Lib
         /// </summary>
         public void Save(object path)
         {
-            Begin("SAVE_NOW", "Saving the PDF...");
-            try
+            Export("SAVE", "Saving the PDF...", "The PDF is saved.", "The PDF could not be saved: ", () =>
             {
                 string target = (string)path ?? outputPDFPath;
                 Words().Save(target, Aspose.Words.SaveFormat.Pdf);
                 outputPDFPath = target;
-                End("SAVE_SUCCESS", "The PDF is saved.");
-            }
-            catch (Exception ex)
-            {
-                Fail("The PDF could not be saved: " + ex.Message, "OPEN_SUCCESS");
-            }
+            });
         }
 
         public void SaveAsDoc(object path)
         {
-            Begin("SAVEASDOC_NOW", "Saving the Word document...");
-            try
+            Export("SAVEASDOC", "Saving the Word document...", "The Word document is saved.", "The Word document could not be saved: ", () =>
             {
                 string target = (string)path;
                 bool doc = Path.GetExtension(target).Equals(".doc", StringComparison.OrdinalIgnoreCase);
                 Words().Save(target, doc ? Aspose.Words.SaveFormat.Doc : Aspose.Words.SaveFormat.Docx);
-                End("SAVEASDOC_SUCCESS", "The Word document is saved.");
-            }
-            catch (Exception ex)
-            {
-                Fail("The Word document could not be saved: " + ex.Message, "OPEN_SUCCESS");
-            }
+            });
         }
 
         /// <summary>
@@ -104,8 +92,7 @@ namespace 互盾PDF编辑器.Lib
         /// </summary>
         public void SaveAsImg(object folder)
         {
-            Begin("SAVEASIMG_NOW", "Saving the pages as JPEG...");
-            try
+            Export("SAVEASIMG", "Saving the pages as JPEG...", "The pages are saved as JPEG.", "The pages could not be saved as JPEG: ", () =>
             {
                 Aspose.Words.Document doc = Words();
                 string name = Path.GetFileNameWithoutExtension(orignalPDFPath);
@@ -116,12 +103,7 @@ namespace 互盾PDF编辑器.Lib
                     doc.Save(Path.Combine((string)folder, name + "_" + (i + 1) + ".jpg"), options);
                     Step(20 + 80 * (i + 1) / count - 1, "Saving page " + (i + 1) + " of " + count + "...");
                 }
-                End("SAVEASIMG_SUCCESS", "The pages are saved as JPEG.");
-            }
-            catch (Exception ex)
-            {
-                Fail("The pages could not be saved as JPEG: " + ex.Message, "OPEN_SUCCESS");
-            }
+            });
         }
 
         public void Close()
@@ -146,6 +128,24 @@ namespace 互盾PDF编辑器.Lib
             OnUI(() => ax.Save(docPath, true));
             Step(50, tips);
             return new Aspose.Words.Document(docPath);
+        }
+
+        /// <summary>
+        /// Runs a save or export of the open document under the statuses OPERATION_NOW and
+        /// OPERATION_SUCCESS; a failure is told and leaves the document open (OPEN_SUCCESS).
+        /// </summary>
+        private void Export(string operation, string text, string doneText, string failure, Action work)
+        {
+            Begin(operation + "_NOW", text);
+            try
+            {
+                work();
+                End(operation + "_SUCCESS", doneText);
+            }
+            catch (Exception ex)
+            {
+                Fail(failure + ex.Message, "OPEN_SUCCESS");
+            }
         }
 
         private void Begin(string nowStatus, string text)

@@ -10,7 +10,7 @@ namespace PDFEditorForms
     public class PDFEditorForm : Form
     {
         protected const int CaptionHeight = 29;
-        protected static readonly Color CaptionColor = Color.FromArgb(43, 87, 154);
+        internal static readonly Color CaptionColor = Color.FromArgb(43, 87, 154);
         private Rectangle restoreBounds = Rectangle.Empty;
 
         public PDFEditorForm()

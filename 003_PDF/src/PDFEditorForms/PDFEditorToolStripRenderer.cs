@@ -10,7 +10,6 @@ namespace PDFEditorForms
     public class PDFEditorToolStripRenderer : ToolStripProfessionalRenderer
     {
         private static readonly Color Back = Color.FromArgb(241, 241, 241);
-        private static readonly Color Selected = Color.FromArgb(43, 87, 154);
 
         protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
         {
@@ -21,7 +20,7 @@ namespace PDFEditorForms
         protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs e)
         {
             if (!e.Item.Selected && !e.Item.Pressed) return;
-            using (var brush = new SolidBrush(Selected))
+            using (var brush = new SolidBrush(PDFEditorForm.CaptionColor))
                 e.Graphics.FillRectangle(brush, new Rectangle(Point.Empty, e.Item.Size));
         }
 
