@@ -11,7 +11,7 @@ using 互盾PDF编辑器.Lib;
 
 /// <summary>
 /// The editor's main form created as Program creates it, shown under Xvfb. It is disposed of,
-/// never closed: Index_FormClosing kills every process named like this one (mono).
+/// never closed: Index_FormClosing kills the process, here the test host.
 /// </summary>
 public sealed class Editor : IDisposable
 {

@@ -312,25 +312,25 @@ public class EditorTests
         {
             string corrupt = Path.Combine(Files.NewFolder(), "corrupt.pdf");
             File.WriteAllText(corrupt, "not a pdf");
-            Assert.Null(editor.Form.CheckFrm(corrupt));
+            var told = new System.Collections.Generic.List<string>();
+            Editor.OnDialog(dialog => { told.Add(Editor.Message(dialog)); dialog.Close(); return told.Count == 3; });
             editor.Drop(corrupt);
             Editor.Pump();
             Assert.Equal("NONE", editor.Pdf.status);
+            Assert.Equal(new[] { "The file could not be opened!" }, told);
 
-            var told = new System.Collections.Generic.List<string>();
-            Editor.OnDialog(dialog => { told.Add(Editor.Message(dialog)); dialog.Close(); return told.Count == 2; });
             editor.Pdf.Init(Files.LockedPdf());
             editor.RunThread(editor.Pdf.Open, "bad");
-            Editor.WaitFor(() => told.Count == 1);
-            Assert.StartsWith("The PDF could not be opened", told[0]);
+            Editor.WaitFor(() => told.Count == 2);
+            Assert.StartsWith("The PDF could not be opened", told[1]);
             Assert.Equal("NONE", editor.Pdf.status);
             Assert.False(editor.Get<Panel>("panDoc").Visible);
 
             editor.Pdf.Init(Files.TwoPagePdf());
             editor.RunThread(editor.Pdf.Open, "");
             editor.RunThread(editor.Pdf.Save, Path.Combine(Files.NewFolder(), "missing", "out.pdf"));
-            Editor.WaitFor(() => told.Count == 2);
-            Assert.StartsWith("The PDF could not be saved", told[1]);
+            Editor.WaitFor(() => told.Count == 3);
+            Assert.StartsWith("The PDF could not be saved", told[2]);
             Assert.Equal("OPEN_SUCCESS", editor.Pdf.status);
             Assert.True(editor.Get<ucPicButtonBar>("btnSaveFile").Enabled);
         }

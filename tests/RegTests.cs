@@ -35,6 +35,12 @@ public class RegTests
         Assert.Equal(0, reg.code);
         Assert.Equal("Please wait while registering Microsoft control...\nRegisteration of Microsoft control is finished...\n", reg.output);
         Assert.True(File.Exists(Path.Combine(home, ".dsoframer-registered")));
+
+        // A record that can't be written is a failed registration, and is told as one.
+        Directory.CreateDirectory(Path.Combine(home, "blocked", ".dsoframer-registered", "x"));
+        var failed = Run(Bin("Reg.exe"), Path.Combine(home, "blocked"));
+        Assert.Equal(1, failed.code);
+        Assert.Equal("Please wait while registering Microsoft control...\nRegistration of Microsoft control failed (0x80040201)...\n", failed.output);
     }
 
     [Fact]
@@ -48,6 +54,12 @@ public class RegTests
         Assert.Equal(0, unreg.code);
         Assert.Equal("Please wait while cancelling the registering of Microsoft control...\nRegisteration of Microsoft control has been canclled...\n", unreg.output);
         Assert.False(File.Exists(Path.Combine(home, ".dsoframer-registered")));
+
+        // A record that can't be removed is a failed unregistration, and is told as one.
+        Directory.CreateDirectory(Path.Combine(home, ".dsoframer-registered", "x"));
+        var failed = Run(Bin("UnReg.exe"), home);
+        Assert.Equal(1, failed.code);
+        Assert.Equal("Please wait while cancelling the registering of Microsoft control...\nCancelling the registration of Microsoft control failed (0x80040201)...\n", failed.output);
     }
 
     [Fact]

@@ -16,7 +16,13 @@ namespace Reg
         {
             Console.WriteLine("Please wait while registering Microsoft control...");
             // A missing or unloadable OCX throws DllNotFoundException here.
-            DllRegisterServer();
+            int result = DllRegisterServer();
+            if (result != 0)
+            {
+                Console.WriteLine("Registration of Microsoft control failed (0x" + result.ToString("X8") + ")...");
+                Environment.ExitCode = 1;
+                return;
+            }
             Console.WriteLine("Registeration of Microsoft control is finished...");
         }
     }

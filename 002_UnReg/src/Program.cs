@@ -16,7 +16,13 @@ namespace UnReg
         static void Main(string[] args)
         {
             Console.WriteLine("Please wait while cancelling the registering of Microsoft control...");
-            DllUnregisterServer();
+            int result = DllUnregisterServer();
+            if (result != 0)
+            {
+                Console.WriteLine("Cancelling the registration of Microsoft control failed (0x" + result.ToString("X8") + ")...");
+                Environment.ExitCode = 1;
+                return;
+            }
             Console.WriteLine("Registeration of Microsoft control has been canclled...");
           
         }

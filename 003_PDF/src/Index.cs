@@ -227,8 +227,8 @@ namespace 互盾PDF编辑器
                         if (tsm.HasDropDownItems && tsm.Pressed)
                         {
                             // A pressed submenu is treated as opening to the right of its parent
-                            // item, one item-width across.
-                            Rectangle trosub = new Rectangle(new Point(tro.X + tsm.Size.Width, tro.Y + tro.Height), tsm.Size);
+                            // item, one item-width across, at the item's own Y.
+                            Rectangle trosub = new Rectangle(new Point(tro.X + tsm.Size.Width, rtsub.Y), tsm.Size);
                             if (DG(tsm.DropDownItems, trosub))
                             {
                                 return true;
@@ -310,10 +310,10 @@ namespace 互盾PDF编辑器
 
         private void Index_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The document is closed first, and then every process with this executable's name,
-            // the current one included, is killed.
+            // The document is closed first, and then this process is killed; other instances of
+            // the program keep running.
             pdf.Close();
-            Process[] processes = Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName);
+            Process[] processes = { Process.GetCurrentProcess() };
             foreach (Process pp in processes)
             {
                 pp.Kill();
@@ -454,8 +454,8 @@ namespace 互盾PDF编辑器
 
         private void 重新载入ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The existence check is on outputPDFPath, but the reopen uses orignalPDFPath.
-            if (File.Exists(pdf.outputPDFPath))
+            // The file that is reopened, orignalPDFPath, must still exist.
+            if (File.Exists(pdf.orignalPDFPath))
             {
                 // The current document is closed before the password prompt. If the prompt is
                 // cancelled, no document stays open.
@@ -590,8 +590,9 @@ namespace 互盾PDF编辑器
             }
             catch
             {
-                // Any other load error returns null, so callers abandon the open the same way as
-                // on a cancelled prompt.
+                // Any other load error is told, and null returned, so callers abandon the open the
+                // same way as on a cancelled prompt.
+                MessageBox.Show("The file could not be opened!", "Tips", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return null;
             }
         }

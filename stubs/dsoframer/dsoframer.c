@@ -2,8 +2,10 @@
  * Stand-in for dsoframer.ocx, the Microsoft document control (a Windows ActiveX control that
  * embeds Word), which cannot be had on Linux. It exports only the COM self-registration entry
  * points that Reg, UnReg and the editor's Register dialog call. Registering writes a small
- * per-user record, $HOME/.dsoframer-registered, and unregistering removes it; both return S_OK.
+ * per-user record, $HOME/.dsoframer-registered, and unregistering removes it; each returns S_OK,
+ * or SELFREG_E_CLASS when the record can't be written or removed.
  */
+#include <errno.h>
 #include <stdio.h>
 #include <stdlib.h>
 
@@ -33,6 +35,7 @@ int DllUnregisterServer(void)
 {
     char path[4096];
     record_path(path, sizeof path);
-    remove(path);
+    if (remove(path) != 0 && errno != ENOENT)
+        return SELFREG_E_CLASS;
     return S_OK;
 }
