@@ -313,11 +313,7 @@ namespace 互盾PDF编辑器
             // The document is closed first, and then this process is killed; other instances of
             // the program keep running.
             pdf.Close();
-            Process[] processes = { Process.GetCurrentProcess() };
-            foreach (Process pp in processes)
-            {
-                pp.Kill();
-            }
+            Process.GetCurrentProcess().Kill();
         }
 
         private void axFramerControl1_OnSaveCompleted(object sender, _DFramerCtlEvents_OnSaveCompletedEvent e)
