@@ -170,16 +170,16 @@ namespace 互盾PDF编辑器
 
                 // A pressed top-level menu is closed as soon as the mouse is outside the item and
                 // every open dropdown beneath it.
-                foreach (ToolStripMenuItem ttrip in menuContros.Items)
+                foreach (ToolStripMenuItem topItem in menuContros.Items)
                 {
-                    if (ttrip.HasDropDownItems && ttrip.Pressed)
+                    if (topItem.HasDropDownItems && topItem.Pressed)
                     {
                         // The item's bounds are relative to the menu strip, so the strip's offset
                         // is added to get form client coordinates. For example, item X 60 on a
                         // strip at X 3 gives X 63.
-                        if (!DG(ttrip.DropDownItems, new Rectangle(ttrip.Bounds.X + menuContros.Bounds.X, ttrip.Bounds.Y + menuContros.Bounds.Y, ttrip.Bounds.Size.Width, ttrip.Bounds.Height)))
+                        if (!IsMouseInMenu(topItem.DropDownItems, new Rectangle(topItem.Bounds.X + menuContros.Bounds.X, topItem.Bounds.Y + menuContros.Bounds.Y, topItem.Bounds.Size.Width, topItem.Bounds.Height)))
                         {
-                            ttrip.HideDropDown();
+                            topItem.HideDropDown();
                         }
                     }
                 }
@@ -203,38 +203,37 @@ namespace 互盾PDF编辑器
         /// <summary>
         /// 鼠标是否位于菜单范围内
         /// </summary>
-        /// <param name="tms"></param>
-        /// <param name="tro"></param>
+        /// <param name="items"></param>
+        /// <param name="bounds"></param>
         /// <returns></returns>
-        public bool DG(ToolStripItemCollection tms, Rectangle tro)
+        public bool IsMouseInMenu(ToolStripItemCollection items, Rectangle bounds)
         {
             // Returns true if the mouse is over the given rectangle or over any dropdown item
             // below it. Pressed submenus are checked recursively.
-            if (tro.Contains(this.PointToClient(MousePosition)))
+            if (bounds.Contains(this.PointToClient(MousePosition)))
             {
                 return true;
             }
             else
             {
-                foreach (ToolStripItem ts in tms)
+                foreach (ToolStripItem item in items)
                 {
-                    if (ts is ToolStripMenuItem)
+                    if (item is ToolStripMenuItem tsm)
                     {
-                        ToolStripMenuItem tsm = ts as ToolStripMenuItem;
                         // Each dropdown item is placed under the parent rectangle at its own Y,
                         // shifted up by 2 pixels. All items use the parent's X.
-                        Rectangle rtsub = new Rectangle(new Point(tro.X, tsm.Bounds.Y - 2 + tro.Y + tro.Height), tsm.Size);
+                        Rectangle itemBounds = new Rectangle(new Point(bounds.X, tsm.Bounds.Y - 2 + bounds.Y + bounds.Height), tsm.Size);
                         if (tsm.HasDropDownItems && tsm.Pressed)
                         {
                             // A pressed submenu is treated as opening to the right of its parent
                             // item, one item-width across, at the item's own Y.
-                            Rectangle trosub = new Rectangle(new Point(tro.X + tsm.Size.Width, rtsub.Y), tsm.Size);
-                            if (DG(tsm.DropDownItems, trosub))
+                            Rectangle subMenuBounds = new Rectangle(new Point(bounds.X + tsm.Size.Width, itemBounds.Y), tsm.Size);
+                            if (IsMouseInMenu(tsm.DropDownItems, subMenuBounds))
                             {
                                 return true;
                             }
                         }
-                        if (rtsub.Contains(this.PointToClient(MousePosition)))
+                        if (itemBounds.Contains(this.PointToClient(MousePosition)))
                         {
                             return true;
                         }
