@@ -299,7 +299,7 @@ public class EditorTests
             Assert.Equal("fenveLor PDF Editer|Version V1.0", about);
 
             Editor.OnDialog(dialog => { wizard = dialog.Text + Tip(dialog); Click(dialog, "OK"); return true; });
-            editor.Call("toolStripMenuItem2_Click_1", editor.Form, EventArgs.Empty);
+            editor.Call("toolStripMenuItem2_Click", editor.Form, EventArgs.Empty);
             Assert.StartsWith("WPS configuration wizard", wizard);
             Assert.Contains("WPS Writer", wizard);
         }

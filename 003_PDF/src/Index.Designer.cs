@@ -147,7 +147,7 @@ namespace 互盾PDF编辑器
             this.关闭toolStripMenuItem.Name = "关闭toolStripMenuItem";
             this.关闭toolStripMenuItem.Size = new System.Drawing.Size(269, 22);
             this.关闭toolStripMenuItem.Text = "Close(&C)";
-            this.关闭toolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.关闭toolStripMenuItem.Click += new System.EventHandler(this.关闭toolStripMenuItem_Click);
             // 
             // 退出QToolStripMenuItem
             // 
@@ -323,7 +323,7 @@ namespace 互盾PDF编辑器
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Size = new System.Drawing.Size(187, 20);
             this.toolStripMenuItem2.Text = "WPS configuration wizard(&G)";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click_1);
+            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
             // 
             // paneltoolbar
             // 

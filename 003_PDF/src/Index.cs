@@ -440,7 +440,7 @@ namespace 互盾PDF编辑器
             this.Close();
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void 关闭toolStripMenuItem_Click(object sender, EventArgs e)
         {
             pdf.Close();
             this.Text = formtext;
@@ -552,7 +552,7 @@ namespace 互盾PDF编辑器
 
         #endregion
 
-        private void toolStripMenuItem2_Click_1(object sender, EventArgs e)
+        private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
             Dialog d = new Dialog();
             d.ShowDialog();
@@ -683,7 +683,7 @@ namespace 互盾PDF编辑器
 
         private void btnCloseFile_MouseClick(object sender, MouseEventArgs e)
         {
-            toolStripMenuItem2_Click(sender, e);
+            关闭toolStripMenuItem_Click(sender, e);
         }
 
         private void btnPrintFile_MouseClick(object sender, MouseEventArgs e)
