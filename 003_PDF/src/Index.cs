@@ -359,13 +359,12 @@ namespace 互盾PDF编辑器
         /// <param name="e"></param>
         private void jPG图片JToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog sfd = new FolderBrowserDialog();
-            if (sfd.ShowDialog() == DialogResult.OK)
+            FolderBrowserDialog fbd = new FolderBrowserDialog();
+            if (fbd.ShowDialog() == DialogResult.OK)
             {
-                string savePath=sfd.SelectedPath;
                 // Images are exported to the selected folder, not to a single file.
                 Thread thread = new Thread(pdf.SaveAsImg);
-                thread.Start(savePath);
+                thread.Start(fbd.SelectedPath);
             }
         }
         #endregion
@@ -564,7 +563,7 @@ namespace 互盾PDF编辑器
             {
                 // The document is loaded only to test whether a password is needed, and the object
                 // is then dropped.
-                Aspose.Pdf.Document document = new Aspose.Pdf.Document(path);
+                new Aspose.Pdf.Document(path);
                 return "";
             }
             catch (Aspose.Pdf.Exceptions.InvalidPasswordException)
