@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -82,12 +83,12 @@ public sealed class Editor : IDisposable
         } while (watch.ElapsedMilliseconds < ms);
     }
 
+    private static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
+
     /// <summary>
     /// Acts on the next modal window (dialog or message box) as soon as it opens; the action
     /// returns true once it is done with it.
     /// </summary>
-    private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> timers = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
-
     public static void OnDialog(Func<Form, bool> act)
     {
         var timer = new System.Windows.Forms.Timer { Interval = 100 };
