@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -312,7 +313,7 @@ public class EditorTests
         {
             string corrupt = Path.Combine(Files.NewFolder(), "corrupt.pdf");
             File.WriteAllText(corrupt, "not a pdf");
-            var told = new System.Collections.Generic.List<string>();
+            var told = new List<string>();
             Editor.OnDialog(dialog => { told.Add(Editor.Message(dialog)); dialog.Close(); return told.Count == 3; });
             editor.Drop(corrupt);
             Editor.Pump();
